@@ -837,6 +837,7 @@ namespace beadando_prog2
             Controls.Add(lbl_score);
             Controls.Add(groupBox1);
             FormBorderStyle = FormBorderStyle.FixedDialog;
+            KeyPreview = true;
             MaximizeBox = false;
             Name = "Jatek_form";
             StartPosition = FormStartPosition.CenterScreen;
